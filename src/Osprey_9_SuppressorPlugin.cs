@@ -28,7 +28,7 @@ namespace ElbeTor.Osprey_9_Suppressor
         {
             // Every Harmony patch class in this assembly is applied under this ID, so they can
             // later be found or removed together by it.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "ElbeTor.Osprey_9_Suppressor");
+            new Harmony("ElbeTor.Osprey_9_Suppressor").PatchAll(Assembly.GetExecutingAssembly());
             // Assets are looked up in the plugin's own folder, so the bundle files must be shipped
             // beside the DLL.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "ElbeTor.Osprey_9_Suppressor", "", "", "osprey 9 suppressor", "");
